@@ -68,8 +68,9 @@ public class pauseGame1: MonoBehaviour {
 			GetComponent<AudioSource>().Play();
             Application.OpenURL("https://play.google.com/store/apps/details?id=com.urban.ranger.free");
 		}
-        // While p is true the level window covers the whole screen on top of the menu buttons.
-        if (p == true)
+        // While p is true the level window covers the whole screen on top of the menu buttons; it
+        // gives way while the quit dialog shows, as a window would cover that dialog too.
+        if (p == true && isQuit == true)
 			GUI.Window (0,new Rect (0,0,Screen.width,Screen.height),dorec,"");
 
 		

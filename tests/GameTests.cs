@@ -45,6 +45,10 @@ public class GameTests {
 		Assert.False(Menu.isQuit);
 		Assert.Equal("", Type("click 850 460"));
 		Assert.True(Menu.isQuit);
+		// From the level window, the back key's dialog shows over it and closes back to it.
+		Type("click 200 190", "key escape");
+		Assert.Equal("", Type("click 850 460"));
+		Assert.True(Menu.isQuit && Menu.p);
 		Type("key escape");
 		Assert.False(Menu.isQuit);
 		Assert.Equal("Application.Quit\n", Type("click 420 460"));
